@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -42,5 +43,18 @@ public class ButtonMessageTests
 		Assert.Throws<NullReferenceException>(() => menu.OnClick2());
 		Assert.Equal(-1, PlayerPrefs.GetInt("TableSelect11"));
 		Assert.Equal(0, Application.loadedLevel);
+	}
+
+	[Fact]
+	public void StartReportsUnknownButtonAndGoesOn()
+	{
+		StringWriter output = new StringWriter();
+		TextWriter console = Console.Out;
+		Console.SetOut(output);
+		Program.Main(new string[] { "OnClick9", "cueClick5" });
+		Console.SetOut(console);
+		Assert.Contains("OnClick9: no such button", output.ToString());
+		Assert.Contains("cueClick5: label LOADING..., table", output.ToString());
+		Assert.Contains("cue 5, scene 1", output.ToString());
 	}
 }
